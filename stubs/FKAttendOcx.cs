@@ -369,18 +369,18 @@ namespace FKATTENDOCXLib {
             return SetDeviceTime(time);
         }
 
-        public int GetAdjustInfo(ref int dwAdjustedState, ref int dwAdjustedMonth, ref int dwAdjustedDay, ref int dwAdjustedHour, ref int dwAdjustedMinute, ref int dwRestoredState, ref int dwRestoredMonth, ref int dwRestoredDay, ref int dwRestoredHour, ref int dwRestoredMinte) {
+        public int GetAdjustInfo(ref int dwAdjustedState, ref int dwAdjustedMonth, ref int dwAdjustedDay, ref int dwAdjustedHour, ref int dwAdjustedMinute, ref int dwRestoredState, ref int dwRestoredMonth, ref int dwRestoredDay, ref int dwRestoredHour, ref int dwRestoredMinute) {
             int[] adjust = null;
             if (Get("adjust", 0, ref adjust) == 0) {
                 return 0;
             }
             (dwAdjustedState, dwAdjustedMonth, dwAdjustedDay, dwAdjustedHour, dwAdjustedMinute) = (adjust[0], adjust[1], adjust[2], adjust[3], adjust[4]);
-            (dwRestoredState, dwRestoredMonth, dwRestoredDay, dwRestoredHour, dwRestoredMinte) = (adjust[5], adjust[6], adjust[7], adjust[8], adjust[9]);
+            (dwRestoredState, dwRestoredMonth, dwRestoredDay, dwRestoredHour, dwRestoredMinute) = (adjust[5], adjust[6], adjust[7], adjust[8], adjust[9]);
             return 1;
         }
 
-        public int SetAdjustInfo(int dwAdjustedState, int dwAdjustedMonth, int dwAdjustedDay, int dwAdjustedHour, int dwAdjustedMinute, int dwRestoredState, int dwRestoredMonth, int dwRestoredDay, int dwRestoredHour, int dwRestoredMinte)
-            => Set("adjust", 0, new[] { dwAdjustedState, dwAdjustedMonth, dwAdjustedDay, dwAdjustedHour, dwAdjustedMinute, dwRestoredState, dwRestoredMonth, dwRestoredDay, dwRestoredHour, dwRestoredMinte });
+        public int SetAdjustInfo(int dwAdjustedState, int dwAdjustedMonth, int dwAdjustedDay, int dwAdjustedHour, int dwAdjustedMinute, int dwRestoredState, int dwRestoredMonth, int dwRestoredDay, int dwRestoredHour, int dwRestoredMinute)
+            => Set("adjust", 0, new[] { dwAdjustedState, dwAdjustedMonth, dwAdjustedDay, dwAdjustedHour, dwAdjustedMinute, dwRestoredState, dwRestoredMonth, dwRestoredDay, dwRestoredHour, dwRestoredMinute });
 
         public int LoadGeneralLogData(int anReadMark) => Load(general, anReadMark);
 

@@ -400,7 +400,7 @@ namespace FKATTENDOCXLib {
                     ref int dwRestoredMonth, 
                     ref int dwRestoredDay, 
                     ref int dwRestoredHour, 
-                    ref int dwRestoredMinte);
+                    ref int dwRestoredMinute);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.DispIdAttribute(79)]
@@ -414,7 +414,7 @@ namespace FKATTENDOCXLib {
                     int dwRestoredMonth, 
                     int dwRestoredDay, 
                     int dwRestoredHour, 
-                    int dwRestoredMinte);
+                    int dwRestoredMinute);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [System.Runtime.InteropServices.DispIdAttribute(80)]
